@@ -162,14 +162,12 @@ namespace Unmanaged_RAS10_CSharp_Printers
 
 		public virtual string GetCustomizedCacheKey(global::CrystalDecisions.Shared.RequestContext request)
 		{
-			string key = null;
-
 			// By default cachekey is nothing. If user wants to cache the report then
 			// change this function to return a key, the key is used by cache manager
 			// to decide whether it want it hit cache or go to back-end to get a fresh copy
 			// User also have the options of extending the cache manager and change this behavior.
 
-			return key;
+			return null;
 		}
 
 	}

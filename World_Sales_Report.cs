@@ -271,8 +271,7 @@ namespace Unmanaged_RAS10_CSharp_Printers {
         /// Returns null for every request, so no customized cache key is applied.
         /// </summary>
         public virtual string GetCustomizedCacheKey(RequestContext request) {
-            string key = null;
-            return key;
+            return null;
         }
     }
 }
