@@ -45,8 +45,9 @@ namespace CrystalDecisions.CrystalReports.Engine {
             using (StreamReader reader = new StreamReader(stream)) {
                 string line;
                 while ((line = reader.ReadLine()) != null) {
-                    if (line.Trim().Length > 0) {
-                        sections.Add(new Section(line.Trim()));
+                    string sectionName = line.Trim();
+                    if (sectionName.Length > 0) {
+                        sections.Add(new Section(sectionName));
                     }
                 }
             }
